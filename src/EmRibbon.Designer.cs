@@ -15,6 +15,14 @@ namespace TalraLix
         internal Microsoft.Office.Tools.Ribbon.RibbonGroup group3;
         internal Microsoft.Office.Tools.Ribbon.RibbonGroup group4;
         private Microsoft.Office.Tools.Ribbon.RibbonTab tab4;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton tabMailCreate;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton tabMailSettings;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton tabCalendarCreate;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton tabCalendarSettings;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton tabNewMailMessageCreate;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton tabNewMailMessageSettings;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton tabAppointmentCreate;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton tabAppointmentSettings;
 
         public EmRibbon()
             : base(Globals.Factory.GetRibbonFactory())
@@ -213,6 +221,7 @@ namespace TalraLix
             this.Tabs.Add(this.tab1);
             this.Tabs.Add(this.tab2);
             this.Tabs.Add(this.tab3);
+            this.Tabs.Add(this.tab4);
             this.tab1.ResumeLayout(false);
             this.tab1.PerformLayout();
             this.group1.ResumeLayout(false);

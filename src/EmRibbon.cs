@@ -33,19 +33,19 @@ namespace TalraLix
             try
             {
                 var easynumber = DataAccessLayer.ReadFromRegistry("easynumber", "");
-                var organizationId = DataAccessLayer.ReadFromRegistry("organization", "org_none");
-                var organizations = DataAccessLayer.GetOrganizations();
-                var organization = organizations.Find(element => element.Id == organizationId);
 
-                var domain = organization.Domain;
-
-                // An empty number opens the settings dialog instead, but only after the
-                // organization lookup above has run.
+                // An empty number opens the settings dialog instead, before any organization lookup.
                 if (string.IsNullOrEmpty(easynumber))
                 {
                     SettingsForm.GetForm.Show();
                     return;
                 }
+
+                var organizationId = DataAccessLayer.ReadFromRegistry("organization", "org_none");
+                var organizations = DataAccessLayer.GetOrganizations();
+                var organization = organizations.Find(element => element.Id == organizationId);
+
+                var domain = organization.Domain;
 
                 var oApp = Globals.ThisAddIn.Application;
                 var mailItem = (AppointmentItem)oApp.CreateItem(OlItemType.olAppointmentItem);
@@ -68,17 +68,18 @@ namespace TalraLix
         private void InsertMeeting_Click(object sender, RibbonControlEventArgs e)
         {
             var easynumber = DataAccessLayer.ReadFromRegistry("easynumber", "");
-            var organizationId = DataAccessLayer.ReadFromRegistry("organization", "org_none");
-            var organizations = DataAccessLayer.GetOrganizations();
-            var organization = organizations.Find(element => element.Id == organizationId);
-            
-            var domain = organization.Domain;
 
             if (string.IsNullOrEmpty(easynumber))
             {
                 SettingsForm.GetForm.Show();
                 return;
             }
+
+            var organizationId = DataAccessLayer.ReadFromRegistry("organization", "org_none");
+            var organizations = DataAccessLayer.GetOrganizations();
+            var organization = organizations.Find(element => element.Id == organizationId);
+            
+            var domain = organization.Domain;
 
             var currentInspector = this.Context as Outlook.Inspector;
             var mailItem = currentInspector.CurrentItem as Outlook.MailItem;
@@ -105,17 +106,18 @@ namespace TalraLix
         private void InsertAppointmentMeeting_Click(object sender, RibbonControlEventArgs e)
         {
             var easynumber = DataAccessLayer.ReadFromRegistry("easynumber", "");
-            var organizationId = DataAccessLayer.ReadFromRegistry("organization", "org_none");
-            var organizations = DataAccessLayer.GetOrganizations();
-            var organization = organizations.Find(element => element.Id == organizationId);
-
-            var domain = organization.Domain;
 
             if (string.IsNullOrEmpty(easynumber))
             {
                 SettingsForm.GetForm.Show();
                 return;
             }
+
+            var organizationId = DataAccessLayer.ReadFromRegistry("organization", "org_none");
+            var organizations = DataAccessLayer.GetOrganizations();
+            var organization = organizations.Find(element => element.Id == organizationId);
+
+            var domain = organization.Domain;
 
             var currentInspector = this.Context as Outlook.Inspector;
             var appItem = currentInspector.CurrentItem as Outlook.AppointmentItem;
@@ -124,8 +126,8 @@ namespace TalraLix
 
             // Switches the open item's editor to HTML before the body is written.
             appItem.GetInspector.CommandBars.ExecuteMso("MessageFormatHtml");
-            // Assigned, not appended, so any existing body text is replaced.
-            appItem.Body = ConvertTemplate(template, easynumber, domain);
+            // The template is appended, as in a mail, keeping what the user already wrote.
+            appItem.Body += ConvertTemplate(template, easynumber, domain);
         }
 
         private void ClickSettings(object sender, RibbonControlEventArgs e)
