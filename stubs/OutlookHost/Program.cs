@@ -34,14 +34,14 @@ namespace OutlookHost
             if (tab == "TabNewMailMessage")
             {
                 var mail = (MailItem)application.CreateItem(OlItemType.olMailItem);
-                mail.BodyFormat = format == "plain" ? OlBodyFormat.olFormatPlain
-                    : format == "rtf" ? OlBodyFormat.olFormatRichText : OlBodyFormat.olFormatHTML;
                 if (format == "plain")
                 {
+                    mail.BodyFormat = OlBodyFormat.olFormatPlain;
                     mail.Body = body;
                 }
                 else
                 {
+                    mail.BodyFormat = format == "rtf" ? OlBodyFormat.olFormatRichText : OlBodyFormat.olFormatHTML;
                     mail.HTMLBody = body;
                 }
                 return new Inspector(mail);
