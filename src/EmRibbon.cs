@@ -122,7 +122,8 @@ namespace TalraLix
             var currentInspector = this.Context as Outlook.Inspector;
             var appItem = currentInspector.CurrentItem as Outlook.AppointmentItem;
 
-            var template = DataAccessLayer.GetHTMLMessage();
+            // Body is plain text, so the plain-text template is used; HTML markup would show as is.
+            var template = DataAccessLayer.GetPlainTextMessage();
 
             // Switches the open item's editor to HTML before the body is written.
             appItem.GetInspector.CommandBars.ExecuteMso("MessageFormatHtml");

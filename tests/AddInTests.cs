@@ -132,8 +132,8 @@ namespace TalraLix.Tests
 
             var appointment = (AppointmentItem)window.CurrentItem;
             Assert.Equal(new[] { "MessageFormatHtml" }, window.CommandBars.Executed);
-            Assert.StartsWith("Agenda", appointment.Body);
-            Assert.Contains($"<a href=\"{Link}\">", appointment.Body);
+            Assert.StartsWith("Agenda\nBli med i videomøtet: " + Link, appointment.Body);
+            Assert.DoesNotContain("<", appointment.Body);
         }
     }
 }
