@@ -4,7 +4,7 @@ namespace TalraLix
     [System.CodeDom.Compiler.GeneratedCode("Microsoft.VisualStudio.Tools.Office.ProgrammingModel.dll", "16.0.0.0")]
     internal sealed class ThisRibbonCollection : Microsoft.Office.Tools.Ribbon.RibbonCollectionBase
     {
-        internal EmRibbon Ribbon2
+        internal EmRibbon EmRibbon
         {
             get { return this.GetRibbon<EmRibbon>(); }
         }
