@@ -48,15 +48,15 @@ namespace TalraLix
                 var domain = organization.Domain;
 
                 var oApp = Globals.ThisAddIn.Application;
-                var mailItem = (AppointmentItem)oApp.CreateItem(OlItemType.olAppointmentItem);
-                mailItem.Location = $"https://{domain}/{easynumber}";
+                var appItem = (AppointmentItem)oApp.CreateItem(OlItemType.olAppointmentItem);
+                appItem.Location = $"https://{domain}/{easynumber}";
                 // RTFBody takes bytes; ASCII encoding turns any character above 127 into '?', so
                 // template and values must stay ASCII.
-                mailItem.RTFBody = System.Text.Encoding.ASCII.GetBytes(LoadAppointmentTemplate(easynumber, domain));
+                appItem.RTFBody = System.Text.Encoding.ASCII.GetBytes(LoadAppointmentTemplate(easynumber, domain));
 
-                mailItem.AllDayEvent = false;
+                appItem.AllDayEvent = false;
                 // Opens the item modally; the call returns only when its window closes.
-                mailItem.Display(true);
+                appItem.Display(true);
             }
             catch (System.Exception err)
             {
